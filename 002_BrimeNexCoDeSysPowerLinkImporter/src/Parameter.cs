@@ -205,7 +205,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
                     ChannelType = ChannelType.Output;
                     break;
                 default:
-                    ChannelType = ChannelType.No;
+                    ChannelType = ChannelType.None;
                     break;
             }
 

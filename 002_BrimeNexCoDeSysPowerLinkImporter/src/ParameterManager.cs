@@ -228,7 +228,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
         /// Places the parameter in the section when one is given, and otherwise directly on the
         /// connector. Download defaults to off, and only mapping parameters pass true.
         /// </summary>
-        private IBuilderParameter AddParameter(Parameter para, IBuilderParameterSection paramMappingSection, IBuilderConnector2 connector, bool setDownload = false)
+        internal IBuilderParameter AddParameter(Parameter para, IBuilderParameterSection paramMappingSection, IBuilderConnector2 connector, bool setDownload = false)
         {
             IBuilderParameter param;
 
@@ -258,7 +258,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
         /// <summary>
         /// The connector id argument is ignored, and 0 is always set.
         /// </summary>
-        private IBuilderConnector2 CreateConnector(int nModuleType, 
+        internal IBuilderConnector2 CreateConnector(int nModuleType, 
                                                    string stInterfaceBaseName, 
                                                    bool bExplicit, 
                                                    int nConnectorId, 

@@ -1,0 +1,36 @@
+namespace Powerlink_MainImport {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ethernet-powerlink.org")]
+    public class t_ApplicationLayers {
+        
+        private DataTypeList DataTypeListField;
+        
+        private ObjectList ObjectListField;
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public DataTypeList DataTypeList {
+            get {
+                return this.DataTypeListField;
+            }
+            set {
+                this.DataTypeListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ObjectList ObjectList {
+            get {
+                return this.ObjectListField;
+            }
+            set {
+                this.ObjectListField = value;
+            }
+        }
+    }
+}

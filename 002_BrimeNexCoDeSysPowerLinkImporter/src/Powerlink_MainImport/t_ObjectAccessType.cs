@@ -1,0 +1,24 @@
+namespace Powerlink_MainImport {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ethernet-powerlink.org")]
+    public enum t_ObjectAccessType {
+        
+        @const,
+        
+        ro,
+        
+        wo,
+        
+        rw,
+        
+        readWriteInput,
+        
+        readWriteOutput,
+        
+        noAccess
+    }
+}

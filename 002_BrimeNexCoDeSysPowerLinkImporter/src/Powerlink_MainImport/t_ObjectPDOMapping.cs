@@ -1,0 +1,20 @@
+namespace Powerlink_MainImport {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ethernet-powerlink.org")]
+    public enum t_ObjectPDOMapping {
+        
+        no,
+        
+        @default,
+        
+        optional,
+        
+        TPDO,
+        
+        RPDO
+    }
+}

@@ -1,0 +1,24 @@
+namespace Powerlink_MainImport {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ethernet-powerlink.org")]
+    public class t_moduleManagementHead {
+        
+        private t_interfaceListInterface[] interfaceListField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("interface", IsNullable=false)]
+        public t_interfaceListInterface[] interfaceList {
+            get {
+                return this.interfaceListField;
+            }
+            set {
+                this.interfaceListField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace Powerlink_MainImport {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ethernet-powerlink.org")]
+    public class t_value {
+        
+        private object[] ItemsField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("description", typeof(t_DeviceIdentityVendorTextDescription))]
+        [System.Xml.Serialization.XmlElementAttribute("label", typeof(t_DeviceIdentityVendorTextLabel))]
+        public object[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}
