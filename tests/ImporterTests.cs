@@ -22,7 +22,7 @@ namespace Tests
         private static XDocument Import(IDeviceDescriptionConverter4 converter, string xdd, out string deviceName)
         {
             using (MemoryStream input = new MemoryStream(Encoding.UTF8.GetBytes(xdd)))
-                Assert.True(converter.Import(input, "C:\\devices\\device.xdd", null));
+                Assert.True(converter.Import(input, "device.xdd", null));
             using (MemoryStream output = new MemoryStream())
             {
                 deviceName = converter.GetDeviceDescription(0, output);

@@ -33,16 +33,9 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
             stDeviceName = identity.productName;
 
             // The id joins vendor and product id, so two products of one vendor stay apart.
-            string version = (identity.version != null && identity.version.Length > 0) ? identity.version[0] : string.Empty;
-            device.SetDeviceIdentification(DeviceType, identity.vendorID + "_" + identity.productID, version);
-            string description = stDeviceName;
-            if (identity.productText != null && identity.productText.Items != null)
-            {
-                foreach (object text in identity.productText.Items)
-                {
-                    description = (text as t_DeviceIdentityVendorTextLabel)?.Value ?? (text as t_DeviceIdentityVendorTextDescription)?.Value ?? description;
-                }
-            }
+            device.SetDeviceIdentification(DeviceType, identity.vendorID + "_" + identity.productID, identity.version?.FirstOrDefault() ?? string.Empty);
+            // The description is the product text's first label, else the product name.
+            string description = identity.productText?.Items?.OfType<t_DeviceIdentityVendorTextLabel>().Select(label => label.Value).FirstOrDefault() ?? stDeviceName;
             device.SetDeviceInfo(builder.AddStringRef(null, "DeviceName", stDeviceName),
                                  builder.AddStringRef(null, "DeviceVendor", identity.vendorName),
                                  builder.AddStringRef(null, "DeviceDescription", description));

@@ -292,11 +292,11 @@ struct BaseNode : FieldBusNode {
     std::map<int, std::vector<std::pair<MappingEntry, uint32_t>>> processImage; // entry, bit offset
     using FieldBusNode::FieldBusNode;
 
-    virtual Result *AddNodeAssignment(int assign) {
+    Result *AddNodeAssignment(int assign) {
         nodeAssignment |= assign;
         return Success();
     }
-    virtual Result *RemoveNodeAssignment(int assign) {
+    Result *RemoveNodeAssignment(int assign) {
         nodeAssignment &= ~(uint32_t)assign;
         return Success();
     }
