@@ -107,6 +107,14 @@ namespace Tests
             Assert.Equal("input", (string)input.Element("Attributes").Attribute("channel"));
             Assert.Same(child, input.Ancestors("Connector").Single());
             Assert.Equal("output", (string)Parameter(devdesc, 0x4400001).Element("Attributes").Attribute("channel"));
+
+            // A plain subgroup after a mappable sibling maps nothing.
+            string nested = File.ReadAllText(Xdd("ExampleModule.xdd"))
+                .Replace("<parameterGroup uniqueID=\"UID_GRP_Inputs\"", "<parameterGroup uniqueID=\"UID_GRP_Io\"><parameterGroup uniqueID=\"UID_GRP_Inputs\"")
+                .Replace("<parameterGroup uniqueID=\"UID_GRP_Outputs\">", "<parameterGroup uniqueID=\"UID_GRP_Status\"><parameterRef uniqueIDRef=\"UID_PARAM_ModuleID\"/></parameterGroup></parameterGroup><parameterGroup uniqueID=\"UID_GRP_Outputs\">");
+            devdesc = Import(new PowerLinkImporter(), nested, out name);
+            child = devdesc.Descendants("Connector").Single(c => (string)c.Attribute("role") == "child");
+            Assert.Equal(new[] { 0x3300001, 0x4400001 }, child.Descendants("Parameter").Select(p => (int)p.Attribute("ParameterId")).OrderBy(id => id));
         }
 
         [Fact]

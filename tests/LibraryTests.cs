@@ -46,6 +46,9 @@ namespace Tests
                 {
                     Assert.True(collection.Remove(new ObjectPair(new ObjectPair(0x1000, 0))));
                     Assert.False(collection.Remove(new ObjectPair(0x1000, 0)));
+                    Assert.False(collection.Remove(new KeyValuePair<ObjectPair, string>(new ObjectPair(0x1000, 0), "type")));
+                    Assert.Equal(new[] { false, true }, new[] { collection.Contains(new KeyValuePair<ObjectPair, string>(new ObjectPair(0x6000, 1), "inputs")),
+                                                              collection.Contains(new KeyValuePair<ObjectPair, string>(new ObjectPair(0x6000, 1), "digital inputs")) });
                     Assert.Equal(3, copy.Count);
                     copy.Clear();
                     Assert.True(copy.empty());

@@ -130,8 +130,9 @@ public class ObjectCollection : IDisposable, IDictionary<ObjectPair, string> {
   }
     
   public bool Contains(KeyValuePair<ObjectPair, string> item) {
-    // Values are compared as strings after a native lookup of the key.
-    if (this[item.Key] == item.Value) {
+    // Values are compared as strings after a native lookup of the key, which is made only when the
+    // key is present.
+    if (ContainsKey(item.Key) && this[item.Key] == item.Value) {
     return true;
     } else {
     return false;

@@ -161,7 +161,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
 
             // Once an enclosing group has been found mappable, the flag stays set for every nested
             // group in the recursion, so the nested groups inherit the parent's decision. It is
-            // only cleared again by the caller, after each top-level group.
+            // restored after each subgroup, so a sibling does not inherit it.
             referrencingParamSubIndex = RecursiveMappingFlag;
 
             if (parameterGroup.Items1 != null)
@@ -178,8 +178,8 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
                             if (referrencingParamSubIndex)
                             {
                                 // The sub-object is looked up by the group that set the flag. When
-                                // groups are nested, that is the outermost mappable group and not
-                                // necessarily the current one.
+                                // groups are nested, that is the nearest enclosing mappable group and
+                                // not necessarily the current one.
                                 t_Object_ExtensionSubObject subObject = _wrapper.GetSubObject(RecursiveMappingGroupName);
 
                                 foreach (var para in GenerateMappingParameters(subObject, paramRef, parameterList))
@@ -218,7 +218,11 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
                             IBuilderStringRef nameRef = GetStringRefFromParameterGroup(item as t_parameterGroup);
                             paramSection = childConnector.AddParameterSection(nameRef);
                         }
+                        bool parentMappingFlag = RecursiveMappingFlag;
+                        string parentMappingGroupName = RecursiveMappingGroupName;
                         CreateGroupMappingParameter(item as t_parameterGroup, parameterList, childConnector, paramSection);
+                        RecursiveMappingFlag = parentMappingFlag;
+                        RecursiveMappingGroupName = parentMappingGroupName;
                     }
                 }
             }
