@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The 001 library's classes, driven through the native core.
+    /// The PowerlinkCoreWrapper library's classes, driven through the native core.
     /// </summary>
     public class LibraryTests
     {

@@ -1,6 +1,7 @@
-// Stand-in for the native POWERLINK configuration core that 001_part wraps: a small working
-// replacement, built into libopenconfigurator_core_wrapper_net.so. It exports only the CSharp_*
-// entry points that the 001 classes call and the callback registrations of their P/Invoke helper.
+// Stand-in for the native POWERLINK configuration core that PowerlinkCoreWrapper wraps: a small
+// working replacement, built into libopenconfigurator_core_wrapper_net.so. It exports only the
+// CSharp_* entry points that the PowerlinkCoreWrapper classes call and the callback registrations of
+// their P/Invoke helper.
 #include <any>
 #include <cstdint>
 #include <cstdio>
