@@ -153,40 +153,40 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
 		// Builds a relation element holding the parameter, its group and its access rights
         internal XmlElement GetCustomItems(String stGroupUniqueID, String stGroupConditionalIDRef)
         {
-            XElement child = new XElement("Relation");
-            XElement grandchild = new XElement("Parameter_uniqueID");
+            XElement relation = new XElement("Relation");
+            XElement parameterElement = new XElement("Parameter_uniqueID");
 
-            grandchild.Value = this.UniqueID;
+            parameterElement.Value = this.UniqueID;
 
-            child.Add(grandchild);
+            relation.Add(parameterElement);
 
-            XElement grandchild1 = new XElement("ParameterGroup_uniqueID");
+            XElement groupElement = new XElement("ParameterGroup_uniqueID");
 
-            grandchild1.Value = stGroupUniqueID;
+            groupElement.Value = stGroupUniqueID;
 
-            child.Add(grandchild1);
+            relation.Add(groupElement);
 
             if (stGroupConditionalIDRef != null)
             {
-                XElement grandchild2 = new XElement("ParameterGroup_conditionalUniqueIDRef");
+                XElement conditionElement = new XElement("ParameterGroup_conditionalUniqueIDRef");
 
-                grandchild2.Value = stGroupConditionalIDRef;
+                conditionElement.Value = stGroupConditionalIDRef;
 
-                child.Add(grandchild2);            
+                relation.Add(conditionElement);            
             }
 
-            XElement grandchild3 = new XElement("AccessRights");
+            XElement accessElement = new XElement("AccessRights");
 
             // Only the offline right goes into the relation; the online right is not written here.
-            grandchild3.Value = this.OfflineAccess.ToString();
+            accessElement.Value = this.OfflineAccess.ToString();
 
-            child.Add(grandchild3);
+            relation.Add(accessElement);
 
           
 
-            XmlDocument xmlElement = new XmlDocument();
-            xmlElement.Load(child.CreateReader());
-            return (xmlElement.DocumentElement);
+            XmlDocument document = new XmlDocument();
+            document.Load(relation.CreateReader());
+            return (document.DocumentElement);
         }
 
 

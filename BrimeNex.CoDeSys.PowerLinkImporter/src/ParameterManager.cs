@@ -151,9 +151,9 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
         /// </summary>
         private void CreateGroupMappingParameter(t_parameterGroup parameterGroup, t_parameterListParameter[] parameterList, IBuilderConnector2 childConnector, IBuilderParameterSection paramMappingSection)
         {
-            bool referrencingParamSubIndex = _wrapper.IsRefferencingGroupIsMappable(parameterGroup.uniqueID);
+            bool isMappable = _wrapper.IsRefferencingGroupIsMappable(parameterGroup.uniqueID);
 
-            if (referrencingParamSubIndex)
+            if (isMappable)
             {
                 RecursiveMappingFlag = true;
                 RecursiveMappingGroupName = parameterGroup.uniqueID;
@@ -162,7 +162,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
             // Once an enclosing group has been found mappable, the flag stays set for every nested
             // group in the recursion, so the nested groups inherit the parent's decision. It is
             // restored after each subgroup, so a sibling does not inherit it.
-            referrencingParamSubIndex = RecursiveMappingFlag;
+            isMappable = RecursiveMappingFlag;
 
             if (parameterGroup.Items1 != null)
             {
@@ -175,7 +175,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
 
                         if (paramRef.visible)
                         {
-                            if (referrencingParamSubIndex)
+                            if (isMappable)
                             {
                                 // The sub-object is looked up by the group that set the flag. When
                                 // groups are nested, that is the nearest enclosing mappable group and
@@ -269,9 +269,9 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
                                                    ConnectorRole role, 
                                                    int nHostPath)
         {
-            IBuilderVarAdapter builderEtherCATVarAdapter = _device.CreateVarAdapter();
+            IBuilderVarAdapter varAdapter = _device.CreateVarAdapter();
             string s = ConstantsConnectorSection.PREFIX_INTERFACE + "." + stInterfaceBaseName;
-            IBuilderConnector2 c = _device.AddConnector2(nModuleType, s, builderEtherCATVarAdapter);
+            IBuilderConnector2 c = _device.AddConnector2(nModuleType, s, varAdapter);
             // The following parameters are not evaluated for slave connectors, use default:
             c.SetConnectorId(0);                    // use default
             c.SetExplicit(bExplicit);
@@ -353,7 +353,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
                     if (paraCheck.uniqueID.Equals(parRef.uniqueIDRef))
                     {
                         //Found correct Parameter
-                        IBuilderStringRef defaultValueRef = ParameterHelper.GenerateParameterNames(_builder, paraCheck);
+                        IBuilderStringRef nameRef = ParameterHelper.GenerateParameterNames(_builder, paraCheck);
                         IBuilderStringRef descriptionRef = ParameterHelper.GenerateParameterDescription(_builder, paraCheck);
                         string typeString = ParameterHelper.GenerateTypeForMapping(_builder, paraCheck, null);
                         IBuilderValueType defaultValue = _builder.CreateValueType(typeString);
@@ -370,7 +370,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
                             valueString = paraCheck.defaultValue.value;
                         }
                         defaultValue.SetDefaultValue(valueString);
-                        Parameter mappingParameter = new Parameter(defaultValueRef, descriptionRef, defaultValue);
+                        Parameter mappingParameter = new Parameter(nameRef, descriptionRef, defaultValue);
                         mappingParameter.UniqueID = paraCheck.uniqueID;
                         mappingParameter.Type = typeString;
                         mappingParameter.SetChannelType(subObject.PDOmapping);
@@ -472,7 +472,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
                         paramType = template.ItemElementName.ToString();
                     }
 
-                    IBuilderStringRef defaultValueRef = ParameterHelper.GenerateParameterNames(_builder, currentParaList);
+                    IBuilderStringRef nameRef = ParameterHelper.GenerateParameterNames(_builder, currentParaList);
                     IBuilderStringRef descriptionRef = ParameterHelper.GenerateParameterDescription(_builder, currentParaList);
 
                     //Create a type out of all possible times, when done, give back a reference to the type
@@ -493,7 +493,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
                     defaultValue.SetDefaultValue(valueString);
 
                     //Create a parameter
-                    para = new Parameter(_nParameterId, defaultValueRef, descriptionRef, defaultValue);
+                    para = new Parameter(_nParameterId, nameRef, descriptionRef, defaultValue);
                     para.UniqueID = paraCheck.uniqueID;
                     para.Type = typeString;
 
@@ -531,12 +531,12 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
             }
             if (reference == null)
             {
-                foreach (object oItem2 in parameterGroup.Items)
+                foreach (object oItem in parameterGroup.Items)
                 {
-                    if (typeof(t_DeviceIdentityVendorTextDescription).IsAssignableFrom(oItem2.GetType()))
+                    if (typeof(t_DeviceIdentityVendorTextDescription).IsAssignableFrom(oItem.GetType()))
                     {
-                        descriptionString = (oItem2 as t_DeviceIdentityVendorTextDescription).Value;
-                        lang = (oItem2 as t_DeviceIdentityVendorTextDescription).lang;
+                        descriptionString = (oItem as t_DeviceIdentityVendorTextDescription).Value;
+                        lang = (oItem as t_DeviceIdentityVendorTextDescription).lang;
                         reference = _builder.AddStringRef(lang, descriptionString, ConstantsConnectorSection.ATTRIBUTE_PARAMSECTION_NAME_PL_SERVICE_PARAMETERS);
                     }
                 }

@@ -105,11 +105,8 @@ class intBaseObject : IDisposable {
   }
 
   
-  /// <summary>
-  /// Despite its name, dataType sets the object type.
-  /// </summary>
-  public void SetObjectType(ObjectType dataType) {
-    openconfigurator_core_wrapper_netPINVOKE.intBaseObject_SetObjectType(swigCPtr, (int)dataType);
+  public void SetObjectType(ObjectType objectType) {
+    openconfigurator_core_wrapper_netPINVOKE.intBaseObject_SetObjectType(swigCPtr, (int)objectType);
   }
 
 }
