@@ -429,13 +429,7 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
                     "[^\\w\\.@-]", "", RegexOptions.None),
                     "_+", "_"),
                     "-", "_"),
-                    "\\.", "_").TrimEnd(new char[]
-                    {
-                        ' '
-                    }).TrimStart(new char[]
-                    {
-                        ' '
-                    });
+                    "\\.", "_").TrimEnd(' ').TrimStart(' ');
         }
 		
 		// Create enumeration type

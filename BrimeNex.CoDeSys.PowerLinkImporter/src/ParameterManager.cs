@@ -345,8 +345,6 @@ namespace BrimeNex.CoDeSys.PowerLinkImporter
             //Only create a mapping parameter if it is RPDO or TPDO mappable
             if (subObject.PDOmapping == t_ObjectPDOMapping.RPDO || subObject.PDOmapping == t_ObjectPDOMapping.TPDO)
             {   
-                t_parameterListParameter currentParameter = null;
-                
                 //Locate the correct parameter
                 foreach (t_parameterListParameter paraCheck in parameterList)
                 {
